@@ -153,7 +153,7 @@ namespace HR_Sysytem
 
 		private Microsoft.Reporting.WinForms.ReportViewer reportViewer4;
 
-		private SqlConnection con = new SqlConnection("Data Source=SQL5075.site4now.net;Network Library=DBMSSOCN;Initial Catalog=db_a7f3af_hrdata;User ID=<db-user>;Password=<db-password>;");
+		private SqlConnection con = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["db_a7f3af_hrdataConnectionString"].ConnectionString);
 
 		private System.ComponentModel.IContainer components = null;
 
@@ -179,9 +179,6 @@ namespace HR_Sysytem
 				comboBox1.Items.Add(sqlDataReader[0]);
 			}
 			con.Close();
-			// reportViewer4 is visible at design time, so it renders here before any department is
-			// chosen. Its parameter is still unset at this point.
-			reportViewer4.RefreshReport();
 		}
 
 		private void textBox1_TextChanged(object sender, EventArgs e)
@@ -226,8 +223,8 @@ namespace HR_Sysytem
 			SqlCommand sqlCommand = new SqlCommand(cmdText, con);
 			sqlCommand.Parameters.AddWithValue("@sec_name", SEC_NAME ?? "");
 			SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
-			// If several sectors share the name, the last ID read wins. If none match, SEC_ID
-			// keeps its earlier value, or "" is sent when it was never set.
+			// If several sectors share the name, the last ID read wins. If none match, "" is sent.
+			SEC_ID = null;
 			while (sqlDataReader.Read())
 			{
 				// GetString throws if SECTOR_ID is not a character column or is NULL.
@@ -241,8 +238,7 @@ namespace HR_Sysytem
 			con.Open();
 			SqlCommand sqlCommand2 = new SqlCommand(cmdText2, con);
 			sqlCommand2.Parameters.AddWithValue("@sec_id", SEC_ID ?? "");
-			// Adds to the existing items, so choosing another sector appends more names to the
-			// current list.
+			comboBox2.Items.Clear();
 			for (SqlDataReader sqlDataReader2 = sqlCommand2.ExecuteReader(); sqlDataReader2.Read(); comboBox2.Items.Add(sqlDataReader2[0]))
 			{
 			}
@@ -267,6 +263,7 @@ namespace HR_Sysytem
 			SqlCommand sqlCommand = new SqlCommand(cmdText, con);
 			sqlCommand.Parameters.AddWithValue("@g_m_name", G_M_NAME ?? "");
 			SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+			G_M_ID = null;
 			while (sqlDataReader.Read())
 			{
 				string @string = sqlDataReader.GetString(0);
@@ -282,6 +279,7 @@ namespace HR_Sysytem
 			con.Open();
 			SqlCommand sqlCommand2 = new SqlCommand(cmdText2, con);
 			sqlCommand2.Parameters.AddWithValue("@g_m_id", G_M_ID ?? "");
+			comboBox3.Items.Clear();
 			for (SqlDataReader sqlDataReader2 = sqlCommand2.ExecuteReader(); sqlDataReader2.Read(); comboBox3.Items.Add(sqlDataReader2[0]))
 			{
 			}
