@@ -228,8 +228,7 @@ namespace HR_Sysytem
 			while (sqlDataReader.Read())
 			{
 				// GetString throws if SECTOR_ID is not a character column or is NULL.
-				string @string = sqlDataReader.GetString(0);
-				SEC_ID = @string;
+				SEC_ID = sqlDataReader.GetString(0);
 			}
 			con.Close();
 			label1.Visible = true;
@@ -266,8 +265,7 @@ namespace HR_Sysytem
 			G_M_ID = null;
 			while (sqlDataReader.Read())
 			{
-				string @string = sqlDataReader.GetString(0);
-				G_M_ID = @string;
+				G_M_ID = sqlDataReader.GetString(0);
 			}
 			con.Close();
 			label2.Visible = true;
