@@ -238,8 +238,10 @@ namespace HR_Sysytem
 			SqlCommand sqlCommand2 = new SqlCommand(cmdText2, con);
 			sqlCommand2.Parameters.AddWithValue("@sec_id", SEC_ID ?? "");
 			comboBox2.Items.Clear();
-			for (SqlDataReader sqlDataReader2 = sqlCommand2.ExecuteReader(); sqlDataReader2.Read(); comboBox2.Items.Add(sqlDataReader2[0]))
+			SqlDataReader sqlDataReader2 = sqlCommand2.ExecuteReader();
+			while (sqlDataReader2.Read())
 			{
+				comboBox2.Items.Add(sqlDataReader2[0]);
 			}
 			con.Close();
 		}
@@ -278,8 +280,10 @@ namespace HR_Sysytem
 			SqlCommand sqlCommand2 = new SqlCommand(cmdText2, con);
 			sqlCommand2.Parameters.AddWithValue("@g_m_id", G_M_ID ?? "");
 			comboBox3.Items.Clear();
-			for (SqlDataReader sqlDataReader2 = sqlCommand2.ExecuteReader(); sqlDataReader2.Read(); comboBox3.Items.Add(sqlDataReader2[0]))
+			SqlDataReader sqlDataReader2 = sqlCommand2.ExecuteReader();
+			while (sqlDataReader2.Read())
 			{
+				comboBox3.Items.Add(sqlDataReader2[0]);
 			}
 			con.Close();
 		}
